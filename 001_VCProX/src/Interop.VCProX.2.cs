@@ -60,6 +60,40 @@ namespace VCProX
         void RemoveProvider([In, MarshalAs(UnmanagedType.Interface)] IvcproProvider Provider);
     }
 
+    [ComImport, TypeLibType(0x1040), Guid("87ACC0F2-1FAD-41E3-9100-688F9144765F")]
+    public interface IvcproDisplayBandsX
+    {
+        [DispId(0xc9)]
+        bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        int Interval { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcb)]
+        int Channel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcc)]
+        int BandGap { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcd)]
+        int BandWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xce)]
+        int Steps { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcf)]
+        uint BandColorLow { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd0)]
+        uint BandColorMed { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd1)]
+        uint BandColorTop { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(210)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
     /// <summary>
     /// Object representing an equalizer.
     /// </summary>
@@ -157,6 +191,36 @@ namespace VCProX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetData();
+
+        [DispId(0xc9)]
+        bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        bool AutoActivate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcb)]
+        string DumpInput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcc)]
+        string DumpOutput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcd)]
+        bool IsFormatProvider { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcf)]
+        string Port { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd0)]
+        int DataSizeIn { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd1)]
+        int DataSizeOut { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(210)]
+        bool SyncEvents { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd3)]
+        string BindTo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -174,6 +238,36 @@ namespace VCProX
         [DispId(0xce)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetData([In, MarshalAs(UnmanagedType.Struct)] ref object Value);
+
+        [DispId(0xc9)]
+        bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        bool AutoActivate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcb)]
+        string DumpInput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcc)]
+        string DumpOutput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcd)]
+        bool IsFormatProvider { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcf)]
+        string Port { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd0)]
+        int DataSizeIn { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd1)]
+        int DataSizeOut { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(210)]
+        bool SyncEvents { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd3)]
+        string BindTo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -211,6 +305,15 @@ namespace VCProX
         [DispId(0xcc)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnDisconnect();
+    }
+
+    [ComEventInterface(typeof(IvcproIpClientEvents), typeof(IvcproIpClientEvents_EventProvider))]
+    public interface IvcproIpClientEvents_Event
+    {
+        event IvcproIpClientEvents_OnDataAvailableEventHandler OnDataAvailable;
+        event IvcproIpClientEvents_OnReceiveTextEventHandler OnReceiveText;
+        event IvcproIpClientEvents_OnConnectEventHandler OnConnect;
+        event IvcproIpClientEvents_OnDisconnectEventHandler OnDisconnect;
     }
 
     /// <summary>
@@ -270,6 +373,57 @@ namespace VCProX
         /// </param>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd6)]
         void SendText([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+        [DispId(0xc9)]
+        string Host { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        string Port { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcb)]
+        unaProtoType Proto { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcc)]
+        bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcd)]
+        bool AutoActivate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xce)]
+        string DumpInput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcf)]
+        string DumpOutput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd0)]
+        bool IsFormatProvider { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd3)]
+        int DataSizeIn { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd4)]
+        int DataSizeOut { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd5)]
+        bool SyncEvents { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd7)]
+        int BytesReceived { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd8)]
+        int BytesSent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd9)]
+        string BindTo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xda)]
+        unaStreamingMode StreamingMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xdb)]
+        unaStreamByteOrder StreamByteOrderInput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(220)]
+        unaStreamByteOrder StreamByteOrderOutput { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -353,6 +507,16 @@ namespace VCProX
         [DispId(0xcd)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnAcceptClient([In] int ConnId, [In, Out] ref bool Accept);
+    }
+
+    [ComEventInterface(typeof(IvcproIpServerEvents), typeof(IvcproIpServerEvents_EventProvider))]
+    public interface IvcproIpServerEvents_Event
+    {
+        event IvcproIpServerEvents_OnDataAvailableEventHandler OnDataAvailable;
+        event IvcproIpServerEvents_OnReceiveTextEventHandler OnReceiveText;
+        event IvcproIpServerEvents_OnClientConnectEventHandler OnClientConnect;
+        event IvcproIpServerEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        event IvcproIpServerEvents_OnAcceptClientEventHandler OnAcceptClient;
     }
 
     /// <summary>
@@ -499,6 +663,15 @@ namespace VCProX
         /// </param>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
         void OnAcceptClient([In] int ConnId, [In, Out] ref bool Accept);
+    }
+
+    [ComEventInterface(typeof(IvcproMediaGateEvents), typeof(IvcproMediaGateEvents_EventProvider))]
+    public interface IvcproMediaGateEvents_Event
+    {
+        event IvcproMediaGateEvents_OnReceiveTextEventHandler OnReceiveText;
+        event IvcproMediaGateEvents_OnClientConnectEventHandler OnClientConnect;
+        event IvcproMediaGateEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        event IvcproMediaGateEvents_OnAcceptClientEventHandler OnAcceptClient;
     }
 
     /// <summary>
@@ -651,6 +824,84 @@ namespace VCProX
         [DispId(0xed)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool FormatSetStr([In, MarshalAs(UnmanagedType.BStr)] string Format);
+
+        [DispId(0xc9)]
+        bool Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        int DeviceId { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcb)]
+        int FormatTag { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcc)]
+        string Port { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcd)]
+        unaProtoType Proto { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xce)]
+        int PcmBitsPerSample { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xcf)]
+        int PcmNumChannels { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd0)]
+        int PcmSamplesPerSec { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd4)]
+        bool IsServerActive { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd5)]
+        bool IsClientActive { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd6)]
+        int ClientCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xd7)]
+        int MaxClients { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd8)]
+        bool EnableRecording { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xd9)]
+        bool EnablePlayback { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xda)]
+        int DataSizeIn { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xdb)]
+        int DataSizeOut { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xdd)]
+        bool SyncEvents { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xde)]
+        int MinActiveTime { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xdf)]
+        int MinVolumeLevel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xe2)]
+        int BytesReceived { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xe3)]
+        int BytesSent { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0xe8)]
+        string BindTo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xe9)]
+        bool ConversationSaveToFile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xea)]
+        string ConversationFileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xeb)]
+        int OverNum { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xee)]
+        unaSilenceDetectionMode SilenceDetectionMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -751,6 +1002,12 @@ namespace VCProX
         [DispId(0xce)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetPlayVolume([In] vcPlayDest PlayDest, [In] int Value);
+
+        [DispId(0xc9)]
+        int DeviceId { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(0xca)]
+        vcRecSource RecSource { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>

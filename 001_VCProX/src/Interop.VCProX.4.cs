@@ -3,6 +3,12 @@ namespace VCProX {
     using System.Runtime.InteropServices;
     
     [ComImportAttribute()]
+    [GuidAttribute("5197CF1C-D09D-42E6-9CF7-582A05ED9F65")]
+    [CoClassAttribute(typeof(vcproIpBroadcastServerXClass))]
+    public interface vcproIpBroadcastServerX : IvcproIpBroadcastServerX, IvcproBaseEvents_Event {
+    }
+    
+    [ComImportAttribute()]
     [GuidAttribute("A46A6925-C693-47E0-BA6C-1FDDB4AC8656")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
@@ -27,6 +33,44 @@ namespace VCProX {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveProvider([In(), MarshalAs(UnmanagedType.Interface)]IvcproProvider Provider);
+        
+        [DispIdAttribute(201)]
+        public virtual extern bool Active { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(202)]
+        public virtual extern bool AutoActivate { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(203)]
+        public virtual extern string DumpInput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(204)]
+        public virtual extern string DumpOutput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(205)]
+        public virtual extern bool IsFormatProvider { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(207)]
+        public virtual extern string Port { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(208)]
+        public virtual extern int DataSizeIn { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(209)]
+        public virtual extern int DataSizeOut { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(210)]
+        public virtual extern bool SyncEvents { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(211)]
+        public virtual extern string BindTo { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        public virtual extern event IvcproBaseEvents_OnDataAvailableEventHandler OnDataAvailable;
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("A4F7EA27-6520-4933-A035-167675AD0890")]
+    [CoClassAttribute(typeof(vcproIpClientXClass))]
+    public interface vcproIpClientX : IvcproIpClientX, IvcproIpClientEvents_Event {
     }
     
     [ComImportAttribute()]
@@ -78,6 +122,71 @@ namespace VCProX {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveConsumer([In(), MarshalAs(UnmanagedType.Interface)]IvcproConsumer Consumer);
+        
+        [DispIdAttribute(201)]
+        public virtual extern string Host { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(202)]
+        public virtual extern string Port { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(203)]
+        public virtual extern unaProtoType Proto { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(204)]
+        public virtual extern bool Active { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(205)]
+        public virtual extern bool AutoActivate { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(206)]
+        public virtual extern string DumpInput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(207)]
+        public virtual extern string DumpOutput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(208)]
+        public virtual extern bool IsFormatProvider { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(211)]
+        public virtual extern int DataSizeIn { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(212)]
+        public virtual extern int DataSizeOut { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(213)]
+        public virtual extern bool SyncEvents { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(215)]
+        public virtual extern int BytesReceived { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(216)]
+        public virtual extern int BytesSent { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(217)]
+        public virtual extern string BindTo { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(218)]
+        public virtual extern unaStreamingMode StreamingMode { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(219)]
+        public virtual extern unaStreamByteOrder StreamByteOrderInput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(220)]
+        public virtual extern unaStreamByteOrder StreamByteOrderOutput { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        public virtual extern event IvcproIpClientEvents_OnDataAvailableEventHandler OnDataAvailable;
+        
+        public virtual extern event IvcproIpClientEvents_OnReceiveTextEventHandler OnReceiveText;
+        
+        public virtual extern event IvcproIpClientEvents_OnConnectEventHandler OnConnect;
+        
+        public virtual extern event IvcproIpClientEvents_OnDisconnectEventHandler OnDisconnect;
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("1980463B-94B4-4805-BBA7-8ECEA83A7DB1")]
+    [CoClassAttribute(typeof(vcproIpServerXClass))]
+    public interface vcproIpServerX : IvcproIpServerX, IvcproIpServerEvents_Event {
     }
     
     [ComImportAttribute()]
@@ -142,6 +251,22 @@ namespace VCProX {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveConsumer([In(), MarshalAs(UnmanagedType.Interface)]IvcproConsumer Consumer);
+        
+        public virtual extern event IvcproIpServerEvents_OnDataAvailableEventHandler OnDataAvailable;
+        
+        public virtual extern event IvcproIpServerEvents_OnReceiveTextEventHandler OnReceiveText;
+        
+        public virtual extern event IvcproIpServerEvents_OnClientConnectEventHandler OnClientConnect;
+        
+        public virtual extern event IvcproIpServerEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        
+        public virtual extern event IvcproIpServerEvents_OnAcceptClientEventHandler OnAcceptClient;
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("9FABB08C-2487-4BD7-95FB-CE23552F3222")]
+    [CoClassAttribute(typeof(vcproMediaGateXClass))]
+    public interface vcproMediaGateX : IvcproMediaGateX, IvcproMediaGateEvents_Event {
     }
     
     [ComImportAttribute()]
@@ -200,6 +325,98 @@ namespace VCProX {
         [DispIdAttribute(237)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool FormatSetStr([In(), MarshalAs(UnmanagedType.BStr)]string Format);
+        
+        [DispIdAttribute(201)]
+        public virtual extern bool Active { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(202)]
+        public virtual extern int DeviceId { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(203)]
+        public virtual extern int FormatTag { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(204)]
+        public virtual extern string Port { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(205)]
+        public virtual extern unaProtoType Proto { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(206)]
+        public virtual extern int PcmBitsPerSample { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(207)]
+        public virtual extern int PcmNumChannels { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(208)]
+        public virtual extern int PcmSamplesPerSec { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(212)]
+        public virtual extern bool IsServerActive { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(213)]
+        public virtual extern bool IsClientActive { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(214)]
+        public virtual extern int ClientCount { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(215)]
+        public virtual extern int MaxClients { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(216)]
+        public virtual extern bool EnableRecording { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(217)]
+        public virtual extern bool EnablePlayback { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(218)]
+        public virtual extern int DataSizeIn { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(219)]
+        public virtual extern int DataSizeOut { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(221)]
+        public virtual extern bool SyncEvents { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(222)]
+        public virtual extern int MinActiveTime { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(223)]
+        public virtual extern int MinVolumeLevel { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(226)]
+        public virtual extern int BytesReceived { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(227)]
+        public virtual extern int BytesSent { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; }
+        
+        [DispIdAttribute(232)]
+        public virtual extern string BindTo { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(233)]
+        public virtual extern bool ConversationSaveToFile { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(234)]
+        public virtual extern string ConversationFileName { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(235)]
+        public virtual extern int OverNum { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(238)]
+        public virtual extern unaSilenceDetectionMode SilenceDetectionMode { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        public virtual extern event IvcproMediaGateEvents_OnReceiveTextEventHandler OnReceiveText;
+        
+        public virtual extern event IvcproMediaGateEvents_OnClientConnectEventHandler OnClientConnect;
+        
+        public virtual extern event IvcproMediaGateEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        
+        public virtual extern event IvcproMediaGateEvents_OnAcceptClientEventHandler OnAcceptClient;
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("A7B29AEF-49B4-40F5-A50A-8D9755B5C918")]
+    [CoClassAttribute(typeof(vcproVolumeControlXClass))]
+    public interface vcproVolumeControlX : IvcproVolumeControlX {
     }
     
     [ComImportAttribute()]
@@ -280,6 +497,18 @@ namespace VCProX {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool SetRecSource([In()] int iConn, [In()] bool EnsureNotMuted);
+        
+        [DispIdAttribute(201)]
+        public virtual extern int DeviceId { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+        
+        [DispIdAttribute(202)]
+        public virtual extern vcRecSource RecSource { [MethodImplAttribute(MethodImplOptions.InternalCall)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] set; }
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("E1061F42-5A2A-434C-93D0-1C2F85F8856B")]
+    [CoClassAttribute(typeof(vcproWaveCodecDeviceXClass))]
+    public interface vcproWaveCodecDeviceX : IvcproWaveCodecDeviceX, IvcproBaseEvents_Event {
     }
     
     [ComImportAttribute()]
@@ -348,5 +577,7 @@ namespace VCProX {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveProvider([In(), MarshalAs(UnmanagedType.Interface)]IvcproProvider Provider);
+        
+        public virtual extern event IvcproBaseEvents_OnDataAvailableEventHandler OnDataAvailable;
     }
 }

@@ -396,6 +396,53 @@ namespace VCProX
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        event IvcproIpClientEvents_OnDataAvailableEventHandler IvcproIpClientEvents_Event.OnDataAvailable
+        {
+            add { this.add_OnDataAvailable(value); }
+            remove { this.remove_OnDataAvailable(value); }
+        }
+
+        event IvcproIpClientEvents_OnReceiveTextEventHandler IvcproIpClientEvents_Event.OnReceiveText
+        {
+            add { this.add_OnReceiveText(value); }
+            remove { this.remove_OnReceiveText(value); }
+        }
+
+        event IvcproIpClientEvents_OnConnectEventHandler IvcproIpClientEvents_Event.OnConnect
+        {
+            add { this.add_OnConnect(value); }
+            remove { this.remove_OnConnect(value); }
+        }
+
+        event IvcproIpClientEvents_OnDisconnectEventHandler IvcproIpClientEvents_Event.OnDisconnect
+        {
+            add { this.add_OnDisconnect(value); }
+            remove { this.remove_OnDisconnect(value); }
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IvcproIpClientEvents_SinkHelper ivcproIpClientEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(ivcproIpClientEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
     /// <summary>
@@ -839,6 +886,53 @@ namespace VCProX
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        event IvcproMediaGateEvents_OnReceiveTextEventHandler IvcproMediaGateEvents_Event.OnReceiveText
+        {
+            add { this.add_OnReceiveText(value); }
+            remove { this.remove_OnReceiveText(value); }
+        }
+
+        event IvcproMediaGateEvents_OnClientConnectEventHandler IvcproMediaGateEvents_Event.OnClientConnect
+        {
+            add { this.add_OnClientConnect(value); }
+            remove { this.remove_OnClientConnect(value); }
+        }
+
+        event IvcproMediaGateEvents_OnClientDisconnectEventHandler IvcproMediaGateEvents_Event.OnClientDisconnect
+        {
+            add { this.add_OnClientDisconnect(value); }
+            remove { this.remove_OnClientDisconnect(value); }
+        }
+
+        event IvcproMediaGateEvents_OnAcceptClientEventHandler IvcproMediaGateEvents_Event.OnAcceptClient
+        {
+            add { this.add_OnAcceptClient(value); }
+            remove { this.remove_OnAcceptClient(value); }
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IvcproMediaGateEvents_SinkHelper ivcproMediaGateEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(ivcproMediaGateEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
     /// <summary>
@@ -1097,6 +1191,41 @@ namespace VCProX
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        event IvcproWaveRiffEvents_OnDataAvailableEventHandler IvcproWaveRiffEvents_Event.OnDataAvailable
+        {
+            add { this.add_OnDataAvailable(value); }
+            remove { this.remove_OnDataAvailable(value); }
+        }
+
+        event IvcproWaveRiffEvents_OnStreamIsDoneEventHandler IvcproWaveRiffEvents_Event.OnStreamIsDone
+        {
+            add { this.add_OnStreamIsDone(value); }
+            remove { this.remove_OnStreamIsDone(value); }
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IvcproWaveRiffEvents_SinkHelper ivcproWaveRiffEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(ivcproWaveRiffEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
 
@@ -1149,6 +1278,12 @@ namespace VCProX
         [DispId(201)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void OnDataAvailable();
+    }
+
+    [ComEventInterface(typeof(IvcproBaseEvents), typeof(IvcproBaseEvents_EventProvider))]
+    public interface IvcproBaseEvents_Event
+    {
+        event IvcproBaseEvents_OnDataAvailableEventHandler OnDataAvailable;
     }
 
 
@@ -1251,6 +1386,15 @@ namespace VCProX
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnAcceptClient([In] int ConnId, [In][Out] ref bool Accept);
+    }
+
+    [ComEventInterface(typeof(IvcproConferenceServerEvents), typeof(IvcproConferenceServerEvents_EventProvider))]
+    public interface IvcproConferenceServerEvents_Event
+    {
+        event IvcproConferenceServerEvents_OnReceiveTextEventHandler OnReceiveText;
+        event IvcproConferenceServerEvents_OnClientConnectEventHandler OnClientConnect;
+        event IvcproConferenceServerEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        event IvcproConferenceServerEvents_OnAcceptClientEventHandler OnAcceptClient;
     }
 }
 

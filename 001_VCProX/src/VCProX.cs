@@ -474,6 +474,53 @@ namespace VCProX {
             // for this instance.
             System.GC.SuppressFinalize(this);
         }
+
+        event IvcproConferenceServerEvents_OnReceiveTextEventHandler IvcproConferenceServerEvents_Event.OnReceiveText
+        {
+            add { add_OnReceiveText(value); }
+            remove { remove_OnReceiveText(value); }
+        }
+
+        event IvcproConferenceServerEvents_OnClientConnectEventHandler IvcproConferenceServerEvents_Event.OnClientConnect
+        {
+            add { add_OnClientConnect(value); }
+            remove { remove_OnClientConnect(value); }
+        }
+
+        event IvcproConferenceServerEvents_OnClientDisconnectEventHandler IvcproConferenceServerEvents_Event.OnClientDisconnect
+        {
+            add { add_OnClientDisconnect(value); }
+            remove { remove_OnClientDisconnect(value); }
+        }
+
+        event IvcproConferenceServerEvents_OnAcceptClientEventHandler IvcproConferenceServerEvents_Event.OnAcceptClient
+        {
+            add { add_OnAcceptClient(value); }
+            remove { remove_OnAcceptClient(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Dispose calls
+        /// it; like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (IvcproConferenceServerEvents_SinkHelper EventSink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
     }
 
     /// <summary>
@@ -651,6 +698,35 @@ namespace VCProX {
             // Keeps the garbage collector from finalizing this instance again after the explicit
             // Finalize call.
             System.GC.SuppressFinalize(this);
+        }
+
+        event IvcproBaseEvents_OnDataAvailableEventHandler IvcproBaseEvents_Event.OnDataAvailable
+        {
+            add { add_OnDataAvailable(value); }
+            remove { remove_OnDataAvailable(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Dispose calls
+        /// it; like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (IvcproBaseEvents_SinkHelper EventSink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
     }
 
@@ -1159,6 +1235,59 @@ namespace VCProX {
         {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        event IvcproIpServerEvents_OnDataAvailableEventHandler IvcproIpServerEvents_Event.OnDataAvailable
+        {
+            add { add_OnDataAvailable(value); }
+            remove { remove_OnDataAvailable(value); }
+        }
+
+        event IvcproIpServerEvents_OnReceiveTextEventHandler IvcproIpServerEvents_Event.OnReceiveText
+        {
+            add { add_OnReceiveText(value); }
+            remove { remove_OnReceiveText(value); }
+        }
+
+        event IvcproIpServerEvents_OnClientConnectEventHandler IvcproIpServerEvents_Event.OnClientConnect
+        {
+            add { add_OnClientConnect(value); }
+            remove { remove_OnClientConnect(value); }
+        }
+
+        event IvcproIpServerEvents_OnClientDisconnectEventHandler IvcproIpServerEvents_Event.OnClientDisconnect
+        {
+            add { add_OnClientDisconnect(value); }
+            remove { remove_OnClientDisconnect(value); }
+        }
+
+        event IvcproIpServerEvents_OnAcceptClientEventHandler IvcproIpServerEvents_Event.OnAcceptClient
+        {
+            add { add_OnAcceptClient(value); }
+            remove { remove_OnAcceptClient(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Dispose calls
+        /// it; like a finalizer it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (IvcproIpServerEvents_SinkHelper EventSink in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
     }
 
