@@ -18,13 +18,16 @@ namespace VCProX.Stubs
 
         /// <summary>
         /// Hands the control its component, lets it attach its interfaces and make its sink, and
-        /// advises that sink (its event multicaster) on the component's connection point.
+        /// advises that sink (its event multicaster) on the component's connection point. A
+        /// control with no events has no sink to make: Windows' AxHost.CreateSink does nothing.
         /// </summary>
         public static void Attach(AxHost control, object component)
         {
             instance.SetValue(control, component);
             control.GetType().GetMethod("AttachInterfaces", Private).Invoke(control, null);
-            control.GetType().GetMethod("CreateSink", Private).Invoke(control, null);
+            MethodInfo createSink = control.GetType().GetMethod("CreateSink", Private);
+            if (createSink.DeclaringType != typeof(AxHost))
+                createSink.Invoke(control, null);
             object sink = control.GetType().GetField("eventMulticaster", Private)?.GetValue(control);
             if (sink == null)
                 return;

@@ -79,7 +79,7 @@ namespace VCProX.Stubs
         /// <summary>Serves on Port while on; going off drops every client.</summary>
         protected void Serve(bool on)
         {
-            if (on)
+            if (on && Port != null)
                 servers[Port] = this;
             else if (IsServing)
             {
