@@ -163,9 +163,10 @@ namespace VCProX.Stubs
         protected internal abstract void RaiseReceiveText(int connId, string text);
     }
 
-    public class IpServer : Peer, IvcproIpServerX
+    /// <summary>A peer that serves on Port while Active.</summary>
+    public abstract class Server : Peer
     {
-        public IpServer() : base(typeof(IvcproIpServerEvents)) { }
+        protected Server(System.Type source) : base(source) { }
 
         public override bool Active
         {
@@ -173,7 +174,12 @@ namespace VCProX.Stubs
             set { base.Active = value; Serve(value); }
         }
 
-        public void SendText(int ConnId, string Text) => Send(Find(ConnId), Text, true);
+        public virtual void SendText(int ConnId, string Text) => Send(Find(ConnId), Text, true);
+    }
+
+    public class IpServer : Server, IvcproIpServerX
+    {
+        public IpServer() : base(typeof(IvcproIpServerEvents)) { }
 
         protected override void RaiseDataAvailable() => Raise<IvcproIpServerEvents>(s => s.OnDataAvailable());
 
@@ -189,17 +195,9 @@ namespace VCProX.Stubs
         protected internal override void RaiseReceiveText(int connId, string text) => Raise<IvcproIpServerEvents>(s => s.OnReceiveText(connId, text));
     }
 
-    public class ConferenceServer : Peer, IvcproConferenceServerX
+    public class ConferenceServer : Server, IvcproConferenceServerX
     {
         public ConferenceServer() : base(typeof(IvcproConferenceServerEvents)) { }
-
-        public override bool Active
-        {
-            get => base.Active;
-            set { base.Active = value; Serve(value); }
-        }
-
-        public void SendText(int ConnId, string Text) => Send(Find(ConnId), Text, true);
 
         protected internal override bool RaiseAcceptClient(int connId)
         {
@@ -245,7 +243,7 @@ namespace VCProX.Stubs
     }
 
     /// <summary>Serves while Active, and connects to another server with Connect.</summary>
-    public class MediaGate : Peer, IvcproMediaGateX
+    public class MediaGate : Server, IvcproMediaGateX
     {
         readonly Dictionary<vcMediaGateInternal, bool> internals = new Dictionary<vcMediaGateInternal, bool>();
         string format;
@@ -263,12 +261,6 @@ namespace VCProX.Stubs
         public bool ConversationSaveToFile { get; set; }
         public string ConversationFileName { get; set; }
 
-        public override bool Active
-        {
-            get => base.Active;
-            set { base.Active = value; Serve(value); }
-        }
-
         public void Connect(string Host)
         {
             this.Host = Host;
@@ -278,7 +270,7 @@ namespace VCProX.Stubs
         public void Disconnect() => Drop(Uplink);
 
         /// <summary>To one of its clients, or else to the server it is connected to.</summary>
-        public void SendText(int ConnId, string Text)
+        public override void SendText(int ConnId, string Text)
         {
             Connection client = Find(ConnId);
             Send(client ?? Uplink, Text, client != null);
