@@ -199,6 +199,8 @@ namespace VCProX.Stubs
     {
         public ConferenceServer() : base(typeof(IvcproConferenceServerEvents)) { }
 
+        protected override void RaiseDataAvailable() { }
+
         protected internal override bool RaiseAcceptClient(int connId)
         {
             bool accept = true;
