@@ -388,8 +388,8 @@ namespace VCProX
         }
 
         /// <summary>
-        /// After the Finalize call, GC.SuppressFinalize stops the garbage collector from running
-        /// this object's finalizer again.
+        /// Finalize is an ordinary method here, not a finalizer, so the garbage collector never
+        /// runs it and GC.SuppressFinalize has nothing to suppress.
         /// </summary>
         public void Dispose()
         {
@@ -878,8 +878,8 @@ namespace VCProX
         }
 
         /// <summary>
-        /// GC.SuppressFinalize after the Finalize call keeps the finalizer from being queued again
-        /// for this object.
+        /// Finalize is an ordinary method here, not a finalizer, so the garbage collector never
+        /// runs it and GC.SuppressFinalize has nothing to suppress.
         /// </summary>
         public void Dispose()
         {
@@ -1183,8 +1183,8 @@ namespace VCProX
         }
 
         /// <summary>
-        /// GC.SuppressFinalize after the Finalize call stops the garbage collector from running the
-        /// finalizer again for this instance.
+        /// Finalize is an ordinary method here, not a finalizer, so the garbage collector never
+        /// runs it and GC.SuppressFinalize has nothing to suppress.
         /// </summary>
         public void Dispose()
         {

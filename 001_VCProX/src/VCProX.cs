@@ -470,8 +470,8 @@ namespace VCProX {
         public void Dispose()
         {
             Finalize();
-            // Runs after Finalize has already run, so the garbage collector does not run it again
-            // for this instance.
+            // Finalize is an ordinary method here, not a finalizer, so the garbage collector
+            // never runs it and this call has nothing to suppress.
             System.GC.SuppressFinalize(this);
         }
 
@@ -695,8 +695,8 @@ namespace VCProX {
         public void Dispose()
         {
             Finalize();
-            // Keeps the garbage collector from finalizing this instance again after the explicit
-            // Finalize call.
+            // Finalize is an ordinary method here, not a finalizer, so the garbage collector
+            // never runs it and this call has nothing to suppress.
             System.GC.SuppressFinalize(this);
         }
 
@@ -1228,8 +1228,8 @@ namespace VCProX {
         }
 
         /// <summary>
-        /// Runs Finalize and then suppresses finalization, so the garbage collector does not repeat
-        /// it.
+        /// Runs Finalize, an ordinary method here and not a finalizer, so the garbage collector
+        /// never runs it and SuppressFinalize has nothing to suppress.
         /// </summary>
         public void Dispose()
         {
