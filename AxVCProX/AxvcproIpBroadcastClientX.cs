@@ -14,7 +14,7 @@ namespace AxVCProX {
 
     private AxHost.ConnectionPointCookie cookie;
 
-    private System.EventHandler OnOnDataAvailableEvent;
+    private System.EventHandler dataAvailableHandler;
 
     public AxvcproIpBroadcastClientX() : 
             base("4eeccba3-27f2-4ea3-8ef7-14b42f470806") {
@@ -213,19 +213,19 @@ namespace AxVCProX {
     
     // Bridges Event From OCX by Raising
     internal void RaiseOnOnDataAvailable(object sender, System.EventArgs e) {
-      if (OnOnDataAvailableEvent != null) {
-        OnOnDataAvailableEvent(sender, e);
+      if (dataAvailableHandler != null) {
+        dataAvailableHandler(sender, e);
       }
     }
     
     public  event System.EventHandler OnDataAvailable {
       [MethodImpl(MethodImplOptions.Synchronized)]
       add {
-        this.OnOnDataAvailableEvent += value;
+        this.dataAvailableHandler += value;
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove {
-        this.OnOnDataAvailableEvent -= value;
+        this.dataAvailableHandler -= value;
       }
     }
   }

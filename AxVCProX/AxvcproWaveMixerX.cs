@@ -13,7 +13,7 @@ namespace AxVCProX
 	        private VCProX.IvcproWaveMixerX ocx = null;
 		private AxvcproWaveMixerXEventMulticaster eventMulticaster;
 		private AxHost.ConnectionPointCookie cookie;
-		private System.EventHandler d;
+		private System.EventHandler dataAvailableHandler;
 
 		public AxvcproWaveMixerX() : base("1a3e6b03-937a-434a-927c-77b7e129fb3f")
 		{
@@ -298,9 +298,9 @@ namespace AxVCProX
 		public event System.EventHandler OnDataAvailable 
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add	{ d += value;	}
+			add	{ dataAvailableHandler += value;	}
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove	{ d -= value;	}
+			remove	{ dataAvailableHandler -= value;	}
 		}
  
 		public virtual System.Object GetData()
@@ -369,8 +369,8 @@ namespace AxVCProX
 
 		internal void RaiseOnOnDataAvailable(object sender, System.EventArgs e)
 		{
-			if (d != null)
-				d(sender, e);
+			if (dataAvailableHandler != null)
+				dataAvailableHandler(sender, e);
 		}
 
 	}

@@ -15,7 +15,7 @@ namespace AxVCProX
 
 		private ConnectionPointCookie cookie;
 
-		private EventHandler ac;
+		private EventHandler dataAvailableHandler;
 
 		[DispId(201), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool Active
@@ -107,7 +107,7 @@ namespace AxVCProX
 			set { if (ocx != null) ocx.FreqAssignMode = value; else throw new InvalidActiveXStateException("FreqAssignMode", ActiveXInvokeKind.PropertySet); }
 		}
 
-		public event EventHandler OnDataAvailable { [MethodImpl(MethodImplOptions.Synchronized)] add { ac = (EventHandler)System.Delegate.Combine(ac, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { ac = (EventHandler)System.Delegate.Remove(ac, value); } }
+		public event EventHandler OnDataAvailable { [MethodImpl(MethodImplOptions.Synchronized)] add { dataAvailableHandler = (EventHandler)System.Delegate.Combine(dataAvailableHandler, value); } [MethodImpl(MethodImplOptions.Synchronized)] remove { dataAvailableHandler = (EventHandler)System.Delegate.Remove(dataAvailableHandler, value); } }
 
 		public virtual object GetData()
 		{
@@ -191,8 +191,8 @@ namespace AxVCProX
 
 		internal void RaiseOnOnDataAvailable(object sender, System.EventArgs e)
 		{
-			if (ac != null)
-				ac(sender, e);
+			if (dataAvailableHandler != null)
+				dataAvailableHandler(sender, e);
 		}
 	}
 

@@ -17,7 +17,7 @@ namespace AxVCProX
 
 		private ConnectionPointCookie cookie;
 
-		private EventHandler OnOnDataAvailableEvent;
+		private EventHandler dataAvailableHandler;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(201)]
 		public virtual bool Active
@@ -429,12 +429,12 @@ namespace AxVCProX
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.OnOnDataAvailableEvent = (EventHandler)Delegate.Combine(this.OnOnDataAvailableEvent, value);
+				this.dataAvailableHandler = (EventHandler)Delegate.Combine(this.dataAvailableHandler, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.OnOnDataAvailableEvent = (EventHandler)Delegate.Remove(this.OnOnDataAvailableEvent, value);
+				this.dataAvailableHandler = (EventHandler)Delegate.Remove(this.dataAvailableHandler, value);
 			}
 		}
 
@@ -538,9 +538,9 @@ namespace AxVCProX
 
 		internal void RaiseOnOnDataAvailable(object sender, EventArgs e)
 		{
-			if (this.OnOnDataAvailableEvent != null)
+			if (this.dataAvailableHandler != null)
 			{
-				this.OnOnDataAvailableEvent(sender, e);
+				this.dataAvailableHandler(sender, e);
 			}
 		}
 	}
