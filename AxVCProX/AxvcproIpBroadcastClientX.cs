@@ -182,8 +182,7 @@ namespace AxVCProX {
         if ((this.ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("GetData", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        object ret = this.ocx.GetData();
-        return ret;
+        return this.ocx.GetData();
     }
         
     protected override void CreateSink() {

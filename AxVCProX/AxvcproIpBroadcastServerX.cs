@@ -150,13 +150,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DataSizeIn", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DataSizeIn;
-				return result;
+				return this.ocx.DataSizeIn;
 			}
 		}
 
@@ -165,13 +163,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DataSizeOut", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DataSizeOut;
-				return result;
+				return this.ocx.DataSizeOut;
 			}
 		}
 
@@ -180,13 +176,11 @@ namespace AxVCProX
 		{
 			get
             {
-                bool result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("SyncEvents", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.SyncEvents;
-				return result;
+				return this.ocx.SyncEvents;
 			}
 			set
 			{

@@ -459,8 +459,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pObj = this.ocx.GetData();
-            return pObj;
+            return this.ocx.GetData();
         }
         
         /// <summary>

@@ -662,8 +662,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetVolume", ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVolume( volumeIn,  channel);
-            return retVal;
+            return this.ocx.GetVolume( volumeIn,  channel);
         }
 
 
@@ -673,8 +672,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetInternalActive", ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetInternalActive( @internal);
-            return retVal;
+            return this.ocx.GetInternalActive( @internal);
         }
 
 
@@ -704,8 +702,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("FormatChoose", ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FormatChoose( title,  handle);
-            return retVal;
+            return this.ocx.FormatChoose( title,  handle);
         }
 
 
@@ -715,8 +712,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetClientConnId", ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetClientConnId( clientIndex);
-            return retVal;
+            return this.ocx.GetClientConnId( clientIndex);
         }
 
 
@@ -726,8 +722,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetClientParam", ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetClientParam( connId,  paramType);
-            return retVal;
+            return this.ocx.GetClientParam( connId,  paramType);
         }
 
 
@@ -737,8 +732,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("FormatChooseStr", ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FormatChooseStr( title,  handle);
-            return retVal;
+            return this.ocx.FormatChooseStr( title,  handle);
         }
 
 
@@ -748,8 +742,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("FormatSetStr", ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FormatSetStr( format);
-            return retVal;
+            return this.ocx.FormatSetStr( format);
         }
 
         private AxvcproMediaGateXEventMulticaster eventMulticaster;

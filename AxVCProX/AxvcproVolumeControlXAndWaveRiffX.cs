@@ -80,8 +80,7 @@ namespace AxVCProX
         {
             if (ocx == null)
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnObject = (int)ocx.GetRecVolume();
-            return returnObject;
+            return ocx.GetRecVolume();
         }
 
         public virtual void SetRecVolume(int value)
@@ -95,8 +94,7 @@ namespace AxVCProX
         {
             if (ocx == null)
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlayVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnObject = (int)ocx.GetPlayVolume(playDest);
-            return returnObject;
+            return ocx.GetPlayVolume(playDest);
 
         }
 
@@ -516,8 +514,7 @@ public virtual object GetData()
 {
     if (ocx == null)
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-    object returnObject = ocx.GetData();
-    return returnObject;
+    return ocx.GetData();
 }
 public virtual void SetData(ref object value)
 {
@@ -535,14 +532,12 @@ public virtual int GetVolume(int channel)
 {
     if (ocx == null)
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-    int returnObject = (int)ocx.GetVolume(channel);
-    return returnObject;
+    return ocx.GetVolume(channel);
 }
 public virtual bool FormatChoose(string title, int handle) {
     if (ocx == null)
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormatChoose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-    bool returnObject = (bool)ocx.FormatChoose(title, handle);
-    return returnObject;
+    return ocx.FormatChoose(title, handle);
 }
 
 

@@ -307,8 +307,7 @@ namespace AxVCProX
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("GetData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Object ret=ocx.GetData();
-			return ret;
+			return ocx.GetData();
 		}
 
 		public virtual void SetData(ref System.Object value)
@@ -329,16 +328,14 @@ namespace AxVCProX
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("GetVolume", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int ret=ocx.GetVolume(channel);
-			return ret;
+			return ocx.GetVolume(channel);
 		}
 
 		public virtual bool FormatChoose(string title, int handle)
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("FormatChoose", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool ret=ocx.FormatChoose(title, handle);
-			return ret;
+			return ocx.FormatChoose(title, handle);
 		}
 
 		protected override void CreateSink()

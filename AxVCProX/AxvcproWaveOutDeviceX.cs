@@ -366,8 +366,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetVolume", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetVolume(channel);
-            return ret;
+            return this.ocx.GetVolume(channel);
         }
 
 
@@ -377,8 +376,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetDeviceCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetDeviceCount();
-            return ret;
+            return this.ocx.GetDeviceCount();
         }
 
         public virtual string GetDeviceName(int deviceId)
@@ -387,8 +385,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetDeviceName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetDeviceName(deviceId);
-            return ret;
+            return this.ocx.GetDeviceName(deviceId);
         }
 
         public virtual bool FormatChoose(string title, int handle)
@@ -397,8 +394,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("FormatChoose", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.FormatChoose(title, handle);
-            return ret;
+            return this.ocx.FormatChoose(title, handle);
         }
 
         public virtual int GetMixerId(int deviceId, bool isInput)
@@ -407,8 +403,7 @@ namespace AxVCProX
             {
                 throw new AxHost.InvalidActiveXStateException("GetMixerId", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetMixerId(deviceId, isInput);
-            return ret;
+            return this.ocx.GetMixerId(deviceId, isInput);
         }
 
         protected override void CreateSink()

@@ -150,13 +150,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("OverNum", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.OverNum;
-				return result;
+				return this.ocx.OverNum;
 			}
 			set
 			{
@@ -173,13 +171,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("PcmBitsPerSample", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.PcmBitsPerSample;
-				return result;
+				return this.ocx.PcmBitsPerSample;
 			}
 			set
 			{
@@ -196,13 +192,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("PcmNumChannels", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.PcmNumChannels;
-				return result;
+				return this.ocx.PcmNumChannels;
 			}
 			set
 			{
@@ -219,13 +213,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("PcmSamplesPerSec", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.PcmSamplesPerSec;
-				return result;
+				return this.ocx.PcmSamplesPerSec;
 			}
 			set
 			{
@@ -242,13 +234,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DstBitsPerSample", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DstBitsPerSample;
-				return result;
+				return this.ocx.DstBitsPerSample;
 			}
 			set
 			{
@@ -265,13 +255,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DstNumChannels", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DstNumChannels;
-				return result;
+				return this.ocx.DstNumChannels;
 			}
 			set
 			{
@@ -288,13 +276,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DstSamplesPerSec", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DstSamplesPerSec;
-				return result;
+				return this.ocx.DstSamplesPerSec;
 			}
 			set
 			{
@@ -353,13 +339,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DataSizeIn", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DataSizeIn;
-				return result;
+				return this.ocx.DataSizeIn;
 			}
 		}
 
@@ -368,13 +352,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				int result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("DataSizeOut", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.DataSizeOut;
-				return result;
+				return this.ocx.DataSizeOut;
 			}
 		}
 
@@ -383,13 +365,11 @@ namespace AxVCProX
 		{
 			get
             {
-                bool result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("SyncEvents", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.SyncEvents;
-				return result;
+				return this.ocx.SyncEvents;
 			}
 			set
 			{
@@ -406,13 +386,11 @@ namespace AxVCProX
 		{
 			get
 			{
-				VCProX.unaSilenceDetectionMode result;
 				if (this.ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("SilenceDetectionMode", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				result = this.ocx.SilenceDetectionMode;
-				return result;
+				return this.ocx.SilenceDetectionMode;
 			}
 			set
 			{
@@ -448,9 +426,7 @@ namespace AxVCProX
 			{
 				throw new AxHost.InvalidActiveXStateException("GetData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object result;
-			result = this.ocx.GetData();
-			return result;
+			return this.ocx.GetData();
 		}
 
 		public virtual void SetData(ref object value)
@@ -473,24 +449,20 @@ namespace AxVCProX
 
 		public virtual int GetVolume(int channel)
 		{
-			int result;
 			if (this.ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetVolume", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = this.ocx.GetVolume(channel);
-			return result;
+			return this.ocx.GetVolume(channel);
 		}
 
 		public virtual bool FormatChoose(string title, int handle)
 		{
-			bool result;
 			if (this.ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("FormatChoose", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = this.ocx.FormatChoose(title, handle);
-			return result;
+			return this.ocx.FormatChoose(title, handle);
 		}
 
 		public virtual void SetVolume(int channel, int volume)
