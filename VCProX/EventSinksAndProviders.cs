@@ -146,14 +146,11 @@ namespace VCProX {
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-
             // Request outgoing interface IID
             System.Guid outGoingIID = new System.Guid(new byte[] { 0x4d, 0x3d, 0x72, 0x4f, 0x60, 0x8a, 0x73, 0x48, 0x90, 0xe7, 0xe8, 0x37, 0xbb, 0xe0, 0x17, 0xe3 });
             // If the container has no connection point for this interface, the failing HRESULT is
             // raised as an exception, and m_ConnectionPoint stays null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out m_ConnectionPoint);
 
             // Create sink helper list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -591,14 +588,11 @@ namespace VCProX {
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-
             // Request outgoing interface IID
             System.Guid outGoingIID = new System.Guid(new byte[] { 0x6b, 0xce, 0x67, 0x74, 0x7, 0x9a, 0x94, 0x41, 0xb9, 0x44, 0x5f, 0x30, 0x5f, 0x34, 0xf1, 0xf5 });
             // If the container has no connection point for this interface, the exception leaves
             // the provider uninitialized.
-            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out m_ConnectionPoint);
 
             // Create sink helper list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -870,14 +864,11 @@ namespace VCProX {
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-
             // Request outgoing interface IID
             System.Guid outGoingIID = new System.Guid(new byte[] { 0xfc, 0x75, 0x31, 0xa2, 0xe8, 0xc3, 0xa3, 0x4a, 0xb1, 0xf3, 0x40, 0x28, 0xec, 0xc8, 0x16, 0x4e });
             // If the container has no connection point for this interface, the exception leaves
             // the provider uninitialized for the next attempt.
-            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref outGoingIID, out m_ConnectionPoint);
 
             // Create sink helper list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

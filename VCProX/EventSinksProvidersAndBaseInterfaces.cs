@@ -50,12 +50,10 @@ namespace VCProX
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
             // FindConnectionPoint takes the interface identifier of the outgoing event interface,
             // so this value must match the one the component publishes.
             Guid guid = new Guid("a34f8190-c6e3-4017-a094-af7abdb00a71");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -562,12 +560,10 @@ namespace VCProX
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
             // Must equal the identifier of the component's MediaGate outgoing interface, or
             // FindConnectionPoint finds no connection point.
             Guid guid = new Guid("fcbba6d7-7b68-431e-b0ce-ba5bffd54b4c");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -1020,12 +1016,10 @@ namespace VCProX
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
             // The outgoing interface identifier the WaveRiff connection point is looked up by. It
             // has to match the component's own.
             Guid guid = new Guid("29ad3a71-2fcf-4880-942d-b10d3423db4a");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
