@@ -501,7 +501,7 @@ namespace AxVCProX
                 // 
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(VCProX.IvcproIpClientEvents));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -517,7 +517,7 @@ namespace AxVCProX
                 // Detach the event sync.
                 this.cookie.Disconnect();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -535,7 +535,7 @@ namespace AxVCProX
                 // Acquire an interface to the underlying ActiveX control.
                 this.ocx = ((VCProX.IvcproIpClientX)(this.GetOcx()));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -970,7 +970,7 @@ namespace AxVCProX
                 // Acquire an interface to the underlying ActiveX control.
                 this.ocx = ((VCProX.IvcproDisplayBandsX)(this.GetOcx()));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
